@@ -1,4 +1,4 @@
-// Does the engine's part for frames 0 to 10.
+// Does the engine's part: frames 0 to 10.
 using System;
 using UnityEngine;
 
