@@ -19,12 +19,11 @@ public class Flare : MonoBehaviour
 
     public virtual void Update()
     {
-        bool risingFirst = true;
         float halfRange = (this.endRange - this.startRange) / 2;
         // Defaults 10 and 50 give half 20 and middle 30, so brightness swings from 10 to 50.
         float midRange = halfRange + this.startRange;
         // True starts rising from the middle; false negates the swing so it falls first.
-        if (this.startFirst == risingFirst)
+        if (this.startFirst)
             ((LensFlare) this.gameObject.GetComponent(typeof(LensFlare))).brightness = midRange + Mathf.Sin(Time.time * this.speed) * halfRange;
         else if (!this.startFirst)
             ((LensFlare) this.gameObject.GetComponent(typeof(LensFlare))).brightness = midRange + Mathf.Sin(Time.time * this.speed) * - halfRange;
